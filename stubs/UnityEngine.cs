@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine, which can't run here: only the members that the scripts call,
-// with the scene as a list in memory and PlayerPrefs kept in PlayerPrefs.txt.
+// Stand-in for the Unity engine, which can't run here: only what the scripts call.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -8,15 +7,13 @@ using System.Reflection;
 namespace UnityEngine {
 
 	public class Object {
-		public static List<Object> scene = new List<Object>();
+		protected static List<Object> scene = new List<Object>();
 		public static implicit operator bool( Object o ){ return o != null; }
-		public static T FindObjectOfType<T>() where T : Object { return scene.OfType<T>().FirstOrDefault(); }
-		public static T[] FindObjectsOfType<T>() where T : Object { return scene.OfType<T>().ToArray(); }
+		public static T FindObjectOfType<T>(){ return scene.OfType<T>().FirstOrDefault(); }
+		public static T[] FindObjectsOfType<T>(){ return scene.OfType<T>().ToArray(); }
 	}
 
-	public class Sprite : Object {
-		public string name;
-	}
+	public class Sprite : Object { public string name; }
 
 	public class MonoBehaviour : Object {
 		public GameObject gameObject;
@@ -37,7 +34,6 @@ namespace UnityEngine {
 		public T GetComponent<T>(){ return components.OfType<T>().FirstOrDefault(); }
 		public void SetActive( bool value ){ activeSelf = value; }
 
-		// Calls the method on every component, private ones too, as the engine calls Awake and Start.
 		public void SendMessage( string methodName ){
 			foreach( MonoBehaviour component in components.ToArray() ){
 				component.GetType().GetMethod( methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic )?.Invoke( component, null );
@@ -47,18 +43,14 @@ namespace UnityEngine {
 
 	public static class PlayerPrefs {
 		const string path = "PlayerPrefs.txt";
-		static Dictionary<string, string> prefs;
+		static Dictionary<string, string> prefs = File.Exists( path ) ? File.ReadAllLines( path ).Select( line => line.Split( '=', 2 ) ).ToDictionary( pair => pair[0], pair => pair[1] ) : new Dictionary<string, string>();
 
-		static Dictionary<string, string> Prefs(){
-			return prefs ??= File.Exists( path ) ? File.ReadAllLines( path ).Select( line => line.Split( '=', 2 ) ).ToDictionary( pair => pair[0], pair => pair[1] ) : new Dictionary<string, string>();
-		}
-
-		public static string GetString( string key ){ return Prefs().TryGetValue( key, out string value ) ? value : ""; }
+		public static string GetString( string key ){ return prefs.TryGetValue( key, out string value ) ? value : ""; }
 		public static int GetInt( string key ){ int.TryParse( GetString( key ), out int value ); return value; }
 		public static void SetInt( string key, int value ){ SetString( key, value.ToString() ); }
 
 		public static void SetString( string key, string value ){
-			Prefs()[key] = value;
+			prefs[key] = value;
 			File.WriteAllLines( path, prefs.Select( pair => pair.Key + "=" + pair.Value ) );
 		}
 	}
@@ -66,9 +58,7 @@ namespace UnityEngine {
 
 namespace UnityEngine.UI {
 
-	public class Image : MonoBehaviour {
-		public Sprite sprite;
-	}
+	public class Image : MonoBehaviour { public Sprite sprite; }
 
 	public class Button : MonoBehaviour {
 		public ButtonClickedEvent onClick = new ButtonClickedEvent();

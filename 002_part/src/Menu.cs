@@ -16,7 +16,6 @@ public class Menu : MonoBehaviour {
 		if( GameData.IsPlayerUnlock( playerNo ) ){
 			GameData.SetCurrentPlayerNo( playerNo );
 		}
-		// The clicked button re-checks only itself, so the one selected before is cleared here.
 		foreach( PlayerButtons button in FindObjectsOfType<PlayerButtons>() ){
 			button.CheckLock();
 		}
